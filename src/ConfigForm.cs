@@ -163,7 +163,6 @@ namespace VDRS_Report
 			// Reached after both success and a caught ConfigurationException; any other exception
 			// leaves the method before this line.
 			Form.ActiveForm.Close();
-			Form.ActiveForm.Refresh();
 		}
 
 		private void ConfigForm_Load(object sender, EventArgs e)
