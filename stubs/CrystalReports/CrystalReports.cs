@@ -50,7 +50,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 		public string Name { get; internal set; }
 	}
 
-	public class ParameterFieldDefinition : IParameterField
+	public class ParameterField : IParameterField
 	{
 		public string Name { get; internal set; }
 	}
@@ -104,7 +104,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 					else if (line.Length > 0 && part == "[Sections]")
 						sections.Sections.Add(new Section { Name = line });
 					else if (line.Length > 0 && part == "[ParameterFields]")
-						fields.ParameterFields.Add(new ParameterFieldDefinition { Name = line });
+						fields.ParameterFields.Add(new ParameterField { Name = line });
 				}
 			}
 			dataDefinition = fields;
