@@ -230,8 +230,9 @@ namespace VDRS_Report
         public void CreateGroupList() 
         {
             // Clearing the combo items and text leaves no group selected, so the group's camera
-            // list must be chosen again.
+            // list is emptied until a group is chosen again.
             this.listViewGroups.Clear();
+            this.listViewCamera.Items.Clear();
             this.comboBoxGroup.Items.Clear();
             this.comboBoxGroup.ResetText();
             System.Data.DataSet dsGroup = new System.Data.DataSet();
@@ -331,10 +332,11 @@ namespace VDRS_Report
                     groupID = Convert.ToInt32(splitGroupID[0]);
                     for (i = 0; i < this.chkListBoxCamera.Items.Count; i++)
                     {
-                        if (this.chkListBoxCamera.GetItemChecked(i) == true)
+                        // A camera already listed in the group is skipped.
+                        if (this.chkListBoxCamera.GetItemChecked(i) == true
+                            && (this.listViewCamera.Items.Count == 0
+                                || this.listViewCamera.FindItemWithText(chkListBoxCamera.Items[i].ToString(), false, 0, false) == null))
                         {
-                            // Nothing here skips a camera already in the group, so adding it again
-                            // lists and inserts it twice.
                             this.listViewCamera.Items.Add(chkListBoxCamera.Items[i].ToString());
                             GroupCam.InsertCamToGroup(chkListBoxCamera.Items[i].ToString(), groupID);
                         }

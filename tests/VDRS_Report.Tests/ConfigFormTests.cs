@@ -117,12 +117,14 @@ namespace VDRS_Report.Tests
 			NewGroup("Parking");
 			Answer("Nowa grupa", dialog => ((Button)dialog.CancelButton).PerformClick());
 			Click("btNewGroup");
+			AddCameras(0, 0, 2);
+			Assert.Equal(new[] { "CAM01", "CAM03" }, GroupCameras());
 			NewGroup("Brama");
+			Assert.Empty(GroupCameras());
 			Assert.Equal(new[] { "Parking", "Brama" }, Get<ListView>("listViewGroups").Items.Cast<ListViewItem>().Select(i => i.Text));
 			Assert.Equal(new[] { "1-Parking", "2-Brama" }, Get<ComboBox>("comboBoxGroup").Items.Cast<string>());
 
-			AddCameras(0, 0, 2);
-			Assert.Equal(new[] { "CAM01", "CAM03" }, GroupCameras());
+			Get<ComboBox>("comboBoxGroup").SelectedIndex = 0;
 			Get<ListView>("listViewCamera").Items[0].Selected = true;
 			Click("btDelCamera");
 			Assert.Equal(new[] { "CAM03" }, GroupCameras());
