@@ -408,7 +408,7 @@ namespace VDRS_Report
             }
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void buttonChangeLogo_Click(object sender, EventArgs e)
         {
             openFileDialog.Filter = "Image (*jpg; *.png; *.gif)|*.jpg;*.png;*.gif";
 
@@ -988,7 +988,7 @@ namespace VDRS_Report
             this.buttonChangeLogo.TabIndex = 13;
             this.buttonChangeLogo.Text = "zmień";
             this.buttonChangeLogo.UseVisualStyleBackColor = true;
-            this.buttonChangeLogo.Click += new System.EventHandler(this.button5_Click);
+            this.buttonChangeLogo.Click += new System.EventHandler(this.buttonChangeLogo_Click);
             // 
             // label9
             // 
