@@ -217,8 +217,7 @@ namespace VDRS_Report
                     // gives row ID 4, system name CAM04 and user name Gate, in the column order
                     // id, OrgCamName, UserCamName.
                     rowFromConfig = cam.Split(charTab);
-                    string[] array = new string[] { rowFromConfig[0], rowFromConfig[1], rowFromConfig[2] };
-                    camListItem = new ListViewItem(array, -1);
+                    camListItem = new ListViewItem(new string[] { rowFromConfig[0], rowFromConfig[1], rowFromConfig[2] }, -1);
                     listViewCameraConfig.Items.Add(camListItem);
                     // The checked list shows the user name, and that string is what
                     // InsertCamToGroup later receives.
@@ -235,8 +234,7 @@ namespace VDRS_Report
             this.listViewCamera.Items.Clear();
             this.comboBoxGroup.Items.Clear();
             this.comboBoxGroup.ResetText();
-            System.Data.DataSet dsGroup = new System.Data.DataSet();
-            dsGroup = GroupCam.GetGroupName();
+            System.Data.DataSet dsGroup = GroupCam.GetGroupName();
             foreach (DataRow row in dsGroup.Tables[0].Rows)
             {
                 // The two-string Add overload takes (text, imageKey), so the id becomes the image
@@ -263,8 +261,7 @@ namespace VDRS_Report
                 splitGroupID = group.Split(charTab);
                 groupID = Convert.ToInt32(splitGroupID[0]);
                 this.listViewCamera.Clear();
-                System.Data.DataSet dsCam = new System.Data.DataSet();
-                dsCam = GroupCam.GetUserCamName(groupID);
+                System.Data.DataSet dsCam = GroupCam.GetUserCamName(groupID);
                 foreach (DataRow rowCam in dsCam.Tables[0].Rows)
                 {
                     listViewCamera.Items.Add(rowCam["UserSourceName"].ToString());
